@@ -19,7 +19,7 @@ namespace SecretInput
         private PictureBox imgGuide;
         private Label lbTitle;
         private PictureBox btnClose;
-        private Label btnFillCardNo;
+        private Label btnGotIt;
 
         public FrmGuide()
         {
@@ -49,7 +49,7 @@ namespace SecretInput
 
         }
 
-        private void btnFillCardNo_Click(object sender, EventArgs e)
+        private void btnGotIt_Click(object sender, EventArgs e)
         {
             Skin.Close();
             this.Close();
@@ -70,7 +70,7 @@ namespace SecretInput
             this.imgGuide = new PictureBox();
             this.lbTitle = new Label();
             this.btnClose = new PictureBox();
-            this.btnFillCardNo = new Label();
+            this.btnGotIt = new Label();
             ((ISupportInitialize)(this.imgGuide)).BeginInit();
             ((ISupportInitialize)(this.btnClose)).BeginInit();
             this.SuspendLayout();
@@ -109,21 +109,21 @@ namespace SecretInput
             this.btnClose.TabStop = false;
             this.btnClose.Click += new EventHandler(this.BtnClose_Click);
             // 
-            // btnFillCardNo
+            // btnGotIt
             // 
-            this.btnFillCardNo.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-            this.btnFillCardNo.BackColor = Color.FromArgb(64, 64, 64);
-            this.btnFillCardNo.Font = new Font("微软雅黑", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-            this.btnFillCardNo.ForeColor = Color.White;
-            this.btnFillCardNo.Location = new Point(-2, 416);
-            this.btnFillCardNo.Margin = new Padding(0);
-            this.btnFillCardNo.Name = "btnFillCardNo";
-            this.btnFillCardNo.Padding = new Padding(0, 0, 0, 4);
-            this.btnFillCardNo.Size = new Size(956, 40);
-            this.btnFillCardNo.TabIndex = 6;
-            this.btnFillCardNo.Text = "我知道了";
-            this.btnFillCardNo.TextAlign = ContentAlignment.MiddleCenter;
-            this.btnFillCardNo.Click += new EventHandler(this.btnFillCardNo_Click);
+            this.btnGotIt.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this.btnGotIt.BackColor = Color.FromArgb(64, 64, 64);
+            this.btnGotIt.Font = new Font("微软雅黑", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            this.btnGotIt.ForeColor = Color.White;
+            this.btnGotIt.Location = new Point(-2, 416);
+            this.btnGotIt.Margin = new Padding(0);
+            this.btnGotIt.Name = "btnGotIt";
+            this.btnGotIt.Padding = new Padding(0, 0, 0, 4);
+            this.btnGotIt.Size = new Size(956, 40);
+            this.btnGotIt.TabIndex = 6;
+            this.btnGotIt.Text = "我知道了";
+            this.btnGotIt.TextAlign = ContentAlignment.MiddleCenter;
+            this.btnGotIt.Click += new EventHandler(this.btnGotIt_Click);
             // 
             // FrmGuide
             // 
@@ -132,7 +132,7 @@ namespace SecretInput
             this.BackColor = Color.Black;
             this.ClientSize = new Size(954, 456);
             this.ControlBox = false;
-            this.Controls.Add(this.btnFillCardNo);
+            this.Controls.Add(this.btnGotIt);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.lbTitle);
             this.Controls.Add(this.imgGuide);

@@ -49,7 +49,7 @@ namespace SecretInput.Tests
 
         [Theory]
         [InlineData("btnClose")]
-        [InlineData("btnFillCardNo")]
+        [InlineData("btnGotIt")]
         public void CloseIconAndBottomBarCloseTheSkinThenTheWindow(string control)
         {
             var closed = new List<string>();
